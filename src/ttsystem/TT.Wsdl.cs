@@ -11,6 +11,261 @@ namespace TTSample.ttsystem {
     [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
     [DebuggerStepThroughAttribute()]
     [DesignerCategoryAttribute("code")]
+    public class AddToDoWorkInProgressCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal AddToDoWorkInProgressCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        public AddToDoWorkInProgressOutput Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((AddToDoWorkInProgressOutput)(this.results[0]));
+            }
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    public class CopyEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal CopyEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        public CopyEntityOutput Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CopyEntityOutput)(this.results[0]));
+            }
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    public class CreateAssignmentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal CreateAssignmentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        public CreateAssignmentOutput Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CreateAssignmentOutput)(this.results[0]));
+            }
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    public class CreateEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal CreateEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        public CreateEntityOutput Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CreateEntityOutput)(this.results[0]));
+            }
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    public class DeleteAssignmentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal DeleteAssignmentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        public DeleteAssignmentOutput Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DeleteAssignmentOutput)(this.results[0]));
+            }
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    public class DeleteEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal DeleteEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        public DeleteEntityOutput Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DeleteEntityOutput)(this.results[0]));
+            }
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    public class DeleteTimeLogCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal DeleteTimeLogCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        public DeleteTimeLogOutput Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DeleteTimeLogOutput)(this.results[0]));
+            }
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    public class DeleteTimeLogsForDayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal DeleteTimeLogsForDayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        public DeleteTimeLogsForDayOutput Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DeleteTimeLogsForDayOutput)(this.results[0]));
+            }
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    public class DeleteToDoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal DeleteToDoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        public DeleteToDoOutput Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DeleteToDoOutput)(this.results[0]));
+            }
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    public class FindEntitiesByNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal FindEntitiesByNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        public FindEntitiesByNameOutput Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FindEntitiesByNameOutput)(this.results[0]));
+            }
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    public class GetAllEntitiesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetAllEntitiesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        public GetAllEntitiesOutput Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetAllEntitiesOutput)(this.results[0]));
+            }
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    public class GetCustomFieldValueCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetCustomFieldValueCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        public GetCustomFieldValueOutput Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetCustomFieldValueOutput)(this.results[0]));
+            }
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    public class GetEntitiesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetEntitiesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        public GetEntitiesOutput Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetEntitiesOutput)(this.results[0]));
+            }
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    public class GetEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        public GetEntityOutput Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetEntityOutput)(this.results[0]));
+            }
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    public class GetEntityCustomFieldListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetEntityCustomFieldListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        public GetEntityCustomFieldListOutput Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetEntityCustomFieldListOutput)(this.results[0]));
+            }
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
     public class GetEntityMetricsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;

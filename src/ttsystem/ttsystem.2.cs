@@ -11,7 +11,7 @@ namespace TTSample.ttsystem {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="XMLSoap", Namespace="http://www.cyrorel.com/")]
-    public class ttsystem : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class ttsystem : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback AddToDoWorkInProgressOperationCompleted;
         

@@ -8,103 +8,8 @@ namespace TTSample.ttsystem {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "1.1.4322.2032")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ttsystemSoap", Namespace="http://tempuri.org/")]
-    public class ttsystem : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class ttsystem : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
-        /// <remarks/>
-        public ttsystem() {
-            this.Url = "http://localhost/TtXML/ttsystem.asmx";
-        }
-
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Hello", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public HelloOutput Hello(string APIVersion, string LanguageCodeIn) {
-            object[] results = this.Invoke("Hello", new object[] {
-                        APIVersion,
-                        LanguageCodeIn});
-            return ((HelloOutput)(results[0]));
-        }
-        
-        /// <remarks/>
-        public System.IAsyncResult BeginHello(string APIVersion, string LanguageCodeIn, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("Hello", new object[] {
-                        APIVersion,
-                        LanguageCodeIn}, callback, asyncState);
-        }
-        
-        /// <remarks/>
-        public HelloOutput EndHello(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((HelloOutput)(results[0]));
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Goodbye", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public GoodbyeOutput Goodbye(string SessionID) {
-            object[] results = this.Invoke("Goodbye", new object[] {
-                        SessionID});
-            return ((GoodbyeOutput)(results[0]));
-        }
-        
-        /// <remarks/>
-        public System.IAsyncResult BeginGoodbye(string SessionID, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("Goodbye", new object[] {
-                        SessionID}, callback, asyncState);
-        }
-        
-        /// <remarks/>
-        public GoodbyeOutput EndGoodbye(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((GoodbyeOutput)(results[0]));
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoginStandard", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public LoginStandardOutput LoginStandard(string SessionID, string WindowsUser, string WindowsPassword) {
-            object[] results = this.Invoke("LoginStandard", new object[] {
-                        SessionID,
-                        WindowsUser,
-                        WindowsPassword});
-            return ((LoginStandardOutput)(results[0]));
-        }
-        
-        /// <remarks/>
-        public System.IAsyncResult BeginLoginStandard(string SessionID, string WindowsUser, string WindowsPassword, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("LoginStandard", new object[] {
-                        SessionID,
-                        WindowsUser,
-                        WindowsPassword}, callback, asyncState);
-        }
-        
-        /// <remarks/>
-        public LoginStandardOutput EndLoginStandard(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((LoginStandardOutput)(results[0]));
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoginWindows", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public LoginWindowsOutput LoginWindows(string SessionID) {
-            object[] results = this.Invoke("LoginWindows", new object[] {
-                        SessionID});
-            return ((LoginWindowsOutput)(results[0]));
-        }
-        
-        /// <remarks/>
-        public System.IAsyncResult BeginLoginWindows(string SessionID, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("LoginWindows", new object[] {
-                        SessionID}, callback, asyncState);
-        }
-        
-        /// <remarks/>
-        public LoginWindowsOutput EndLoginWindows(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((LoginWindowsOutput)(results[0]));
-        }
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetActiveLicenseCount", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public GetActiveLicenseCountOutput GetActiveLicenseCount(string SessionID) {
@@ -145,25 +50,6 @@ namespace TTSample.ttsystem {
             return ((GetCurrentUserIDOutput)(results[0]));
         }
         
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Touch", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public TouchOutput Touch(string SessionID) {
-            object[] results = this.Invoke("Touch", new object[] {
-                        SessionID});
-            return ((TouchOutput)(results[0]));
-        }
-        
-        /// <remarks/>
-        public System.IAsyncResult BeginTouch(string SessionID, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("Touch", new object[] {
-                        SessionID}, callback, asyncState);
-        }
-        
-        /// <remarks/>
-        public TouchOutput EndTouch(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((TouchOutput)(results[0]));
-        }
     }
     
     /// <remarks/>
@@ -302,5 +188,656 @@ namespace TTSample.ttsystem {
         
         /// <remarks/>
         public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class AddToDoWorkInProgressOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class CopyEntityOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class CreateAssignmentOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class CreateEntityOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class DeleteAssignmentOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class DeleteEntityOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class DeleteTimeLogOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class DeleteTimeLogsForDayOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class DeleteToDoOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class FindEntitiesByNameOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public EntityNode[] EntityNodes;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class GetAllEntitiesOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class GetCustomFieldValueOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string FieldValue;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class GetEntitiesOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public EntityNode[] EntityNodes;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class GetEntityOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public EntityNode EntityNode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class GetEntityCustomFieldListOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public CustomField[] CustomFields;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class GetEntityMetricsOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public EntityMetrics EntityMetrics;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class GetEntityTypeListOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public EntityType[] EntityTypes;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class GetRoleTypeListOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public RoleType[] RoleTypes;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class GetTimeLogBilledOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string BilledOn;
+        
+        /// <remarks/>
+        public string BilledBy;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class GetTimeLogsOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public TimeLog[] TimeLogs;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class GetToDoListOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class GetValidChildTypesOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public StringPair[] EntityTypes;
+        
+        /// <remarks/>
+        public string CanAdd;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class MoveEntityOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class ResetPolicyPasswordOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class SaveTimeLogOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class SaveToDoOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class SelectToDoOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class SetCustomFieldValueOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class SetPasswordByUserNameOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class SetTimeLogBilledOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class SetToDoSecsOutput {
+        
+        /// <remarks/>
+        public string ResultCode;
+        
+        /// <remarks/>
+        public string Message;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class StringPair {
+        
+        /// <remarks/>
+        public string ID;
+        
+        /// <remarks/>
+        public string Value;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class DefaultPick {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class LanguageCaption {
+        
+        /// <remarks/>
+        public string Description;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class EntityType {
+        
+        /// <remarks/>
+        public string UID;
+        
+        /// <remarks/>
+        public LanguageCaption[] EntityTypeCaptions;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class EntityNode {
+        
+        /// <remarks/>
+        public string UID;
+        
+        /// <remarks/>
+        public string EntityName;
+        
+        /// <remarks/>
+        public string EntityTypeID;
+        
+        /// <remarks/>
+        public string EntityTypeName;
+        
+        /// <remarks/>
+        public string ChildCount;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class TimeLog {
+        
+        /// <remarks/>
+        public string UID;
+        
+        /// <remarks/>
+        public string LogSeq;
+        
+        /// <remarks/>
+        public string Duration;
+        
+        /// <remarks/>
+        public string Description;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class CustomField {
+        
+        /// <remarks/>
+        public string UID;
+        
+        /// <remarks/>
+        public string SystemRef;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class EntityMetrics {
+        
+        /// <remarks/>
+        public string AsOf;
+        
+        /// <remarks/>
+        public string TotalSecs;
+        
+        /// <remarks/>
+        public string CPI;
+        
+        /// <remarks/>
+        public string SPI;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "1.1.4322.2032")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true)]
+    public class RoleType {
+        
+        /// <remarks/>
+        public string UID;
+        
+        /// <remarks/>
+        public LanguageCaption[] LanguageCaptions;
     }
 }
