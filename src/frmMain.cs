@@ -1444,9 +1444,7 @@ namespace TTSample
 		{
 			string sEntityName = txtCreateEntityName.Text;
 			string sTypeID = ((UniqueString)cmbCreateEntityType.SelectedItem).ID;
-			string sParentID = "";
-			if (treeEntities.SelectedNode.Parent != null)
-				sParentID = treeEntities.SelectedNode.Tag.ToString();
+			string sParentID = treeEntities.SelectedNode.Tag.ToString();
 
 			ttsystem.ttsystem ts = new ttsystem.ttsystem();
 			ts.Url = txtURL.Text + "/ttxml";
@@ -1530,10 +1528,11 @@ namespace TTSample
 			// step parses survives the edit.
 			string sInsert = sLine.Substring(0, sLine.IndexOf("=") + 2);
 			sInsert += txtAllocationEntityID.Text.Trim();
-			// Inserting at the selected position before removing keeps the edited line where the
-			// old one was in the list.
-			lstAllocationEntityTypes.Items.Insert(lstAllocationEntityTypes.SelectedIndex, sInsert);
-			lstAllocationEntityTypes.Items.RemoveAt(lstAllocationEntityTypes.SelectedIndex);
+			// Inserting at the selected position pushes the old line one down, where it is removed
+			// by its position, so the edited line stands where the old one was in the list.
+			int iIndex = lstAllocationEntityTypes.SelectedIndex;
+			lstAllocationEntityTypes.Items.Insert(iIndex, sInsert);
+			lstAllocationEntityTypes.Items.RemoveAt(iIndex + 1);
 			RefreshAllocationEntity();
 		}
 
