@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Xml.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -6,6 +8,29 @@ namespace TTSample.Tests
 {
 	public class SaveTimeLogTests : WindowTest
 	{
+		[Fact]
+		public void SaveTimeLogStoresLogWithAllocation()
+		{
+			LogIn();
+			Tab("SaveTimeLog");
+			Click("cmdPrepareCreateTimeLog");
+			ListBox lines = Get<ListBox>("lstAllocationEntityTypes");
+			Assert.Equal(new[] { "Task (UID TYPETASK00000001) = ", "User (UID TYPEUSER00000001) = " }, lines.Items.Cast<string>().ToArray());
+			lines.SelectedIndex = 0;
+			Type("txtAllocationEntityID", "TASKDESIGN000001");
+			Click("cmdSetAllocationEntity");
+			Type("txtLogSeconds", "5400");
+			Type("txtStatusDescription", "Review");
+			Click("cmdSaveTimeLog");
+
+			Assert.StartsWith("SaveTimeLog: ", LastResult());
+			Assert.Equal(0, Code(LastResult()));
+			XElement log = Data.Elements("TimeLog").Single(l => (string)l.Attribute("Description") == "Review");
+			Assert.Equal(DateTime.Today.ToString("yyyyMMdd"), (string)log.Attribute("LogSeq"));
+			Assert.Equal("5400", (string)log.Attribute("Duration"));
+			Assert.Equal(new[] { "TASKDESIGN000001" }, log.Elements("Allocation").Select(a => (string)a.Attribute("Entity")).ToArray());
+		}
+
 		[Fact]
 		public void SetWritesEnteredIdIntoSelectedLineInPlace()
 		{

@@ -73,6 +73,12 @@ namespace TTSample.Tests
 			return Results().Last();
 		}
 
+		/// <summary>The ResultCode at the end of a Results line.</summary>
+		protected int Code(string sLine)
+		{
+			return int.Parse(sLine.Substring(sLine.LastIndexOf('(') + 1).TrimEnd(')'));
+		}
+
 		protected void LogIn()
 		{
 			Click("cmdHello");
