@@ -114,21 +114,23 @@ namespace TTStub
 		public LoginStandardOutput LoginStandard(XElement request)
 		{
 			Session session = Open(request, false);
-			session.User = data.Elements("Entity").FirstOrDefault(e => e.Attribute("Password") != null
+			XElement user = data.Elements("Entity").FirstOrDefault(e => e.Attribute("Password") != null
 				&& string.Equals(A(e, "Name"), P(request, "UserName"), StringComparison.OrdinalIgnoreCase)
 				&& A(e, "Password") == P(request, "Password"));
-			if (session.User == null)
+			if (user == null)
 				throw new Refusal("-6", "Unknown user name or wrong password");
-			return new LoginStandardOutput { SessionID = P(request, "SessionID"), UserID = A(session.User, "UID"), UserName = A(session.User, "Name"), Message = "Logged in" };
+			session.User = user;
+			return new LoginStandardOutput { SessionID = P(request, "SessionID"), UserID = A(user, "UID"), UserName = A(user, "Name"), Message = "Logged in" };
 		}
 
 		public LoginWindowsOutput LoginWindows(XElement request)
 		{
 			Session session = Open(request, false);
-			session.User = data.Elements("Entity").FirstOrDefault(e => string.Equals(A(e, "WindowsAccount"), Environment.UserName, StringComparison.OrdinalIgnoreCase));
-			if (session.User == null)
+			XElement user = data.Elements("Entity").FirstOrDefault(e => string.Equals(A(e, "WindowsAccount"), Environment.UserName, StringComparison.OrdinalIgnoreCase));
+			if (user == null)
 				throw new Refusal("-6", "No user is mapped to the Windows account " + Environment.UserName);
-			return new LoginWindowsOutput { SessionID = P(request, "SessionID"), UserID = A(session.User, "UID"), UserName = A(session.User, "Name"), Message = "Logged in" };
+			session.User = user;
+			return new LoginWindowsOutput { SessionID = P(request, "SessionID"), UserID = A(user, "UID"), UserName = A(user, "Name"), Message = "Logged in" };
 		}
 
 		public GetEntityTypeListOutput GetEntityTypeList(XElement request)
@@ -160,8 +162,7 @@ namespace TTStub
 		public GetValidChildTypesOutput GetValidChildTypes(XElement request)
 		{
 			Session session = Open(request, true);
-			string sSubjectID = P(request, "SubjectID");
-			string sTypeID = sSubjectID == "" ? "" : A(Find("Entity", sSubjectID), "Type");
+			string sTypeID = A(Find("Entity", P(request, "SubjectID")), "Type");
 			StringPair[] types = ChildTypes(sTypeID).Select(t => new StringPair { ID = A(t, "UID"), Value = Captions(t, session)[0].Description }).ToArray();
 			return new GetValidChildTypesOutput { EntityTypes = types, CanAdd = A(session.User, "CanAdd") == "1" ? "1" : "0", Message = types.Length + " valid child types" };
 		}

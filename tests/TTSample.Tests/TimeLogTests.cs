@@ -21,7 +21,7 @@ namespace TTSample.Tests
 			ShowJanuary2026();
 
 			Assert.Equal("GetTimeLogs: 2 time logs(0)", LastResult());
-			Assert.Equal(new[] { "LOGDESIGN0000001", new DateTime(2026, 1, 5).ToShortDateString(), "1.5", "Wireframes" }, Rows("gridTimeLogs")[0]);
+			Assert.Equal(new[] { "LOGDESIGN0000001", new DateTime(2026, 1, 5).ToShortDateString(), 1.5.ToString("0.0"), "Wireframes" }, Rows("gridTimeLogs")[0]);
 		}
 
 		[Fact]
