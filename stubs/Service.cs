@@ -38,8 +38,8 @@ namespace TTStub
 
 		/// <summary>
 		/// Runs the operation of that name on the request element and returns its Output, with
-		/// ResultCode "0" or the refusal's code, every string that is not set "" and every array
-		/// that is not set empty.
+		/// ResultCode "0", every string that is not set "" and every array that is not set empty;
+		/// or, when refused, with the refusal's code and message alone.
 		/// </summary>
 		public object Call(string sOperation, XElement request)
 		{
@@ -51,6 +51,7 @@ namespace TTStub
 			{
 				output = method.Invoke(this, new object[] { request });
 				method.ReturnType.GetField("ResultCode").SetValue(output, "0");
+				Fill(output);
 			}
 			catch (TargetInvocationException ex)
 			{
@@ -61,7 +62,6 @@ namespace TTStub
 				method.ReturnType.GetField("ResultCode").SetValue(output, refusal.Code);
 				method.ReturnType.GetField("Message").SetValue(output, refusal.Message);
 			}
-			Fill(output);
 			return output;
 		}
 
