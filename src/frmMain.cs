@@ -1539,10 +1539,11 @@ namespace TTSample
 		private void cmdSaveTimeLog_Click(object sender, System.EventArgs e)
 		{
 			DateTime dtLogDate = new DateTime(); // default to 12:00:00 AM January 1, 0001
-			dtLogDate = DateTime.Parse(txtLogDate.Text);
-			// LogSeq is the date as yyyyMMdd, so 3 April 2007 becomes "20070403". DateTime.Parse
+			if (!DateTime.TryParse(txtLogDate.Text, out dtLogDate))
+				return;
+			// LogSeq is the date as yyyyMMdd, so 3 April 2007 becomes "20070403". DateTime.TryParse
 			// uses the current culture, which matches the ToShortDateString text written on
-			// prepare. Text that does not parse throws before any call is made.
+			// prepare. Text that does not parse returns before any call is made.
 			string sLogSeq = string.Format("{0:yyyyMMdd}", dtLogDate);
 
 			// One pair is sent per bottom-most type, in list order, with an empty value where no
@@ -1581,10 +1582,11 @@ namespace TTSample
 			// -1 makes the proxy wait without a time limit, because a wide date range can take
 			// long to return.
 			ts.Timeout = -1;
-			// The range bounds use the same yyyyMMdd form as LogSeq. This call's ResultCode is
-			// only reported and not checked before TimeLogs is read.
+			// The range bounds use the same yyyyMMdd form as LogSeq.
 			GetTimeLogsOutput gtlOut = ts.GetTimeLogs(txtSessionID.Text, "", dateGetTimeLogsFrom.Value.ToString("yyyyMMdd"), dateGetTimeLogsTo.Value.ToString("yyyyMMdd"), "7", "0", "");
 			AddResult("GetTimeLogs", gtlOut.Message + "(" + gtlOut.ResultCode + ")");
+			if (Convert.ToInt32(gtlOut.ResultCode) < 0)
+				return;
 
 			DataTable dtable = new DataTable("TimeLogs");
 			dtable.Columns.Add("UID", System.Type.GetType("System.String"));
@@ -1625,6 +1627,8 @@ namespace TTSample
 			ts.Url = txtURL.Text + "/ttxml";
 			GetEntityOutput geo = ts.GetEntity(txtSessionID.Text, txtCustomFieldEntityID.Text, "0");
 			AddResult("GetEntity", geo.Message + "(" + geo.ResultCode + ")");
+			if (Convert.ToInt32(geo.ResultCode) < 0)
+				return;
 
 			// The custom fields are listed by the entity's type, then each value is fetched for
 			// this entity with one call per field.
@@ -1786,8 +1790,10 @@ namespace TTSample
 			ttsystem.ttsystem ts = new ttsystem.ttsystem();
 			ts.Url = txtURL.Text + "/ttxml";
 			// This requires a role to be selected, which means GetRoleTypeList must have run
-			// first. Otherwise SelectedItem is null and reading us.ID throws.
+			// first. Otherwise SelectedItem is null and nothing is sent.
 			UniqueString us = (UniqueString)cmbRoleTypes.SelectedItem;
+			if (us == null)
+				return;
 			CreateAssignmentOutput caOut = ts.CreateAssignment(txtSessionID.Text, txtAssignFromEntityID.Text, txtAssignToEntityID.Text, us.ID);
 			AddResult("CreateAssignment", caOut.Message + "(" + caOut.ResultCode + ")");
 		}

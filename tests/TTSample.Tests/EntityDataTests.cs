@@ -15,6 +15,11 @@ namespace TTSample.Tests
 			Click("cmdGetCustomFieldValuesEntity");
 
 			Assert.Equal(new[] { new[] { "FIELDPONUMBER001", "PONUMBER", "PO-4711" }, new[] { "FIELDCONTACT0001", "CONTACT", "" } }, Rows("gridCustomFieldValues"));
+
+			Type("txtCustomFieldEntityID", "NOSUCHENTITY0001");
+			Click("cmdGetCustomFieldValuesEntity");
+			Assert.StartsWith("GetEntity: ", LastResult());
+			Assert.Equal(-3, Code(LastResult()));
 		}
 
 		[Fact]
@@ -60,6 +65,9 @@ namespace TTSample.Tests
 		{
 			LogIn();
 			Tab("Assignment");
+			int iResults = Results().Length;
+			Click("cmdAssign");
+			Assert.Equal(iResults, Results().Length);
 			Click("cmdGetRoleTypeList");
 			ComboBox roles = Get<ComboBox>("cmbRoleTypes");
 			Assert.Equal(new[] { "Member", "Manager" }, new[] { roles.Items[0].ToString(), roles.Items[1].ToString() });

@@ -13,6 +13,9 @@ namespace TTSample.Tests
 		{
 			LogIn();
 			Tab("SaveTimeLog");
+			int iResults = Results().Length;
+			Click("cmdSaveTimeLog");
+			Assert.Equal(iResults, Results().Length);
 			Click("cmdPrepareCreateTimeLog");
 			ListBox lines = Get<ListBox>("lstAllocationEntityTypes");
 			Assert.Equal(new[] { "Task (UID TYPETASK00000001) = ", "User (UID TYPEUSER00000001) = " }, lines.Items.Cast<string>().ToArray());

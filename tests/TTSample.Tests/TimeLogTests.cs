@@ -22,6 +22,11 @@ namespace TTSample.Tests
 
 			Assert.Equal("GetTimeLogs: 2 time logs(0)", LastResult());
 			Assert.Equal(new[] { "LOGDESIGN0000001", new DateTime(2026, 1, 5).ToShortDateString(), 1.5.ToString("0.0"), "Wireframes" }, Rows("gridTimeLogs")[0]);
+
+			Click("cmdGoodbye");
+			Click("cmdGetTimeLogs");
+			Assert.StartsWith("GetTimeLogs: ", LastResult());
+			Assert.Equal(-1, Code(LastResult()));
 		}
 
 		[Fact]
