@@ -92,7 +92,7 @@ namespace TTSample
 		private System.Windows.Forms.Label label25;
 		private System.Windows.Forms.TextBox txtMetricsSPI;
 		private System.Windows.Forms.Label label26;
-		private System.Windows.Forms.Button txtGetEntityMetrics;
+		private System.Windows.Forms.Button cmdGetEntityMetrics;
 		private System.Windows.Forms.TabPage tabPage7;
 		private System.Windows.Forms.TextBox txtFindEntityName;
 		private System.Windows.Forms.Label label27;
@@ -207,7 +207,7 @@ namespace TTSample
 			this.label24 = new System.Windows.Forms.Label();
 			this.txtMetricsAsOf = new System.Windows.Forms.TextBox();
 			this.label23 = new System.Windows.Forms.Label();
-			this.txtGetEntityMetrics = new System.Windows.Forms.Button();
+			this.cmdGetEntityMetrics = new System.Windows.Forms.Button();
 			this.label22 = new System.Windows.Forms.Label();
 			this.txtMetricsEntityID = new System.Windows.Forms.TextBox();
 			this.tabPage7 = new System.Windows.Forms.TabPage();
@@ -897,7 +897,7 @@ namespace TTSample
 			this.tabPage6.Controls.Add(this.label24);
 			this.tabPage6.Controls.Add(this.txtMetricsAsOf);
 			this.tabPage6.Controls.Add(this.label23);
-			this.tabPage6.Controls.Add(this.txtGetEntityMetrics);
+			this.tabPage6.Controls.Add(this.cmdGetEntityMetrics);
 			this.tabPage6.Controls.Add(this.label22);
 			this.tabPage6.Controls.Add(this.txtMetricsEntityID);
 			this.tabPage6.Location = new System.Drawing.Point(4, 23);
@@ -975,15 +975,15 @@ namespace TTSample
 			this.label23.TabIndex = 31;
 			this.label23.Text = "As of:";
 			// 
-			// txtGetEntityMetrics
+			// cmdGetEntityMetrics
 			// 
-			this.txtGetEntityMetrics.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.txtGetEntityMetrics.Location = new System.Drawing.Point(8, 56);
-			this.txtGetEntityMetrics.Name = "txtGetEntityMetrics";
-			this.txtGetEntityMetrics.Size = new System.Drawing.Size(104, 24);
-			this.txtGetEntityMetrics.TabIndex = 30;
-			this.txtGetEntityMetrics.Text = "GetEntityMetrics";
-			this.txtGetEntityMetrics.Click += new System.EventHandler(this.GetEntityMetrics_Click);
+			this.cmdGetEntityMetrics.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.cmdGetEntityMetrics.Location = new System.Drawing.Point(8, 56);
+			this.cmdGetEntityMetrics.Name = "cmdGetEntityMetrics";
+			this.cmdGetEntityMetrics.Size = new System.Drawing.Size(104, 24);
+			this.cmdGetEntityMetrics.TabIndex = 30;
+			this.cmdGetEntityMetrics.Text = "GetEntityMetrics";
+			this.cmdGetEntityMetrics.Click += new System.EventHandler(this.cmdGetEntityMetrics_Click);
 			// 
 			// label22
 			// 
@@ -1186,7 +1186,7 @@ namespace TTSample
 			this.Controls.Add(this.cmdHello);
 			this.Name = "frmMain";
 			this.Text = "TimeTiger API Sample";
-			this.Load += new System.EventHandler(this.Form1_Load);
+			this.Load += new System.EventHandler(this.frmMain_Load);
 			this.tabsMain.ResumeLayout(false);
 			this.tabPage1.ResumeLayout(false);
 			this.tabPage2.ResumeLayout(false);
@@ -1225,7 +1225,7 @@ namespace TTSample
             Application.Run(new frmMain());
         }
 
-		private void Form1_Load(object sender, System.EventArgs e)
+		private void frmMain_Load(object sender, System.EventArgs e)
 		{
 			dateGetTimeLogsTo.Value		= DateTime.Today;
 			// The default range covers the last 14 days up to today. It replaces the fixed dates
@@ -1711,7 +1711,7 @@ namespace TTSample
 			AddResult("SetTimeLogBilled", stlbOut.Message + "(" + stlbOut.ResultCode + ")");
 		}
 
-		private void GetEntityMetrics_Click(object sender, System.EventArgs e)
+		private void cmdGetEntityMetrics_Click(object sender, System.EventArgs e)
 		{
 			ttsystem.ttsystem ts = new ttsystem.ttsystem();
 			ts.Url = txtURL.Text + "/ttxml";

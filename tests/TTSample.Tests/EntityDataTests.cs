@@ -28,7 +28,7 @@ namespace TTSample.Tests
 			LogIn();
 			Tab("EntityMetrics");
 			Type("txtMetricsEntityID", "PROJWEBSITE00001");
-			Click("txtGetEntityMetrics");
+			Click("cmdGetEntityMetrics");
 
 			Assert.Equal(0, Code(LastResult()));
 			Assert.Equal(DateTime.Today.ToString("yyyyMMdd"), Get<TextBox>("txtMetricsAsOf").Text);
