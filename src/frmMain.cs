@@ -1217,7 +1217,7 @@ namespace TTSample
 		#endregion
 
 		/// <summary>
-		/// Main UI entry point, prepares the dialox
+		/// Main UI entry point, prepares the dialog
 		/// </summary>
 		[STAThread]
         static void Main()
@@ -1315,9 +1315,8 @@ namespace TTSample
 		{
 			treeEntities.Nodes.Clear();
 			panCreateEntity.Visible = false;
-			TreeNodeCollection tree = treeEntities.Nodes;
 			// An empty parent ID requests the top level of the tree.
-			PopulateEntityLevel(tree, "");
+			PopulateEntityLevel(treeEntities.Nodes, "");
 		}
 
 		private void cmdClearEntities_Click(object sender, System.EventArgs e)
@@ -1450,7 +1449,7 @@ namespace TTSample
 			ts.Url = txtURL.Text + "/ttxml";
 			StringPair[] Properties = new StringPair[1];
 			DefaultPick[] DefaultPicks = new DefaultPick[1];
-			CreateEntityOutput ceo = ts.CreateEntity(txtSessionID.Text, sTypeID, sParentID, txtCreateEntityName.Text, Properties, DefaultPicks);
+			CreateEntityOutput ceo = ts.CreateEntity(txtSessionID.Text, sTypeID, sParentID, sEntityName, Properties, DefaultPicks);
 			AddResult("CreateEntity", ceo.Message + "(" + ceo.ResultCode + ")");
 			if (Convert.ToInt32(ceo.ResultCode) < 0)
 				return;
@@ -1538,7 +1537,7 @@ namespace TTSample
 
 		private void cmdSaveTimeLog_Click(object sender, System.EventArgs e)
 		{
-			DateTime dtLogDate = new DateTime(); // default to 12:00:00 AM January 1, 0001
+			DateTime dtLogDate;
 			if (!DateTime.TryParse(txtLogDate.Text, out dtLogDate))
 				return;
 			// LogSeq is the date as yyyyMMdd, so 3 April 2007 becomes "20070403". DateTime.TryParse
@@ -1579,9 +1578,9 @@ namespace TTSample
 		{
 			ttsystem.ttsystem ts = new ttsystem.ttsystem();
 			ts.Url = txtURL.Text + "/ttxml";
-			// -1 makes the proxy wait without a time limit, because a wide date range can take
-			// long to return.
-			ts.Timeout = -1;
+			// The proxy waits without a time limit, because a wide date range can take long to
+			// return.
+			ts.Timeout = System.Threading.Timeout.Infinite;
 			// The range bounds use the same yyyyMMdd form as LogSeq.
 			GetTimeLogsOutput gtlOut = ts.GetTimeLogs(txtSessionID.Text, "", dateGetTimeLogsFrom.Value.ToString("yyyyMMdd"), dateGetTimeLogsTo.Value.ToString("yyyyMMdd"), "7", "0", "");
 			AddResult("GetTimeLogs", gtlOut.Message + "(" + gtlOut.ResultCode + ")");
@@ -1707,7 +1706,7 @@ namespace TTSample
 			string sBilled = "0";
 			if (bBilled)
 				sBilled = "1";
-			SetTimeLogBilledOutput stlbOut = ts.SetTimeLogBilled(txtSessionID.Text, txtTimeLogID.Text, sBilled);
+			SetTimeLogBilledOutput stlbOut = ts.SetTimeLogBilled(txtSessionID.Text, sTimeLogID, sBilled);
 			AddResult("SetTimeLogBilled", stlbOut.Message + "(" + stlbOut.ResultCode + ")");
 		}
 
